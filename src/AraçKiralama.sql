@@ -1,0 +1,3 @@
+CREATE TABLE Araçlar (Plaka nvarchar(20), Marka nvarchar(50), Model nvarchar(50), Yıl nvarchar(10), Ücret int, ŞasiNo nvarchar(50), Fiyatı nvarchar(20), Yakıtı nvarchar(20), Km nvarchar(20), Durum nvarchar(20));
+CREATE TABLE KiraBilgi (Plaka nvarchar(20), Marka nvarchar(50), Model nvarchar(50), Yıl nvarchar(10), Ücret int, ŞasiNo nvarchar(50), Fiyatı nvarchar(20), Yakıtı nvarchar(20), Km nvarchar(20), Durum nvarchar(20), Kiralayanİsim nvarchar(50), KiralayanSoyisim nvarchar(50), Peşinat float, TeslimTarih date, KiralayanMail nvarchar(100));
+CREATE TABLE Bilgi (KiralananAraç nvarchar(20), Kiralayan nvarchar(100), KiralananTarih nvarchar(30), TeslimTarih nvarchar(30), Kar nvarchar(20));
