@@ -283,6 +283,16 @@ namespace WindowsFormsApp3
                 cmdz.Parameters.AddWithValue("@kar", kar ?? string.Empty);
                 cmdz.ExecuteNonQuery();
                 baglan.Close();
+                if (checkBox1.Checked)
+                {
+                    // The sender, host and port come from the mailSettings of App.config.
+                    MailMessage fatura = new MailMessage();
+                    fatura.To.Add(kiralayanMail);
+                    fatura.Subject = "Fatura";
+                    fatura.Body = plaka + " plakalı araç\nKiralayan: " + Kiralayanİsim + " " + KiralayanSoyisim + "\nKiralanan Tarih: " + teslimTarih.Replace("00:00:00", string.Empty) + "\nTeslim Tarihi: " + dateTimePicker2.Value.ToShortDateString() + "\nÖdenecek Tutar: " + ücret1.ToString() + " TL";
+                    using (SmtpClient smtp = new SmtpClient())
+                        smtp.Send(fatura);
+                }
 
 
             }

@@ -1,8 +1,13 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Mail;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
@@ -16,6 +21,7 @@ namespace WindowsFormsApp3.Tests
     public class FormTests : IDisposable
     {
         static readonly string Database = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AraçKiralama.db");
+        static readonly DateTime Rented = new DateTime(2025, 3, 1);
 
         public FormTests()
         {
@@ -30,7 +36,7 @@ namespace WindowsFormsApp3.Tests
                 form.Dispose();
         }
 
-        static void Sql(string text, params object[] values)
+        static List<object[]> Sql(string text, params object[] values)
         {
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + Database))
             {
@@ -38,8 +44,33 @@ namespace WindowsFormsApp3.Tests
                 SqliteCommand command = new SqliteCommand(text, connection);
                 for (int i = 0; i < values.Length; i++)
                     command.Parameters.AddWithValue("@p" + i, values[i]);
-                command.ExecuteNonQuery();
+                List<object[]> rows = new List<object[]>();
+                using (SqliteDataReader reader = command.ExecuteReader())
+                    while (reader.Read())
+                    {
+                        object[] row = new object[reader.FieldCount];
+                        reader.GetValues(row);
+                        rows.Add(row);
+                    }
+                return rows;
             }
+        }
+
+        static void Rent(double deposit)
+        {
+            Sql("Insert Into KiraBilgi Values ('34XYZ99', 'Fiat', 'Egea', '2020', 300, 'SN1', '500000', 'Benzin', '1000', 'Kirada', 'Ayşe', 'Kaya', @p0, @p1, 'ayse@example.com')", deposit, Rented);
+        }
+
+        /// <summary>Shows KiradanAraçAl, double-clicks its first row and picks the return date.</summary>
+        static KiradanAraçAl TakeBack(DateTime returned)
+        {
+            KiradanAraçAl form = new KiradanAraçAl();
+            form.Show();
+            ListView list = Field<ListView>(form, "listView1");
+            list.Items[0].Selected = true;
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+            Field<DateTimePicker>(form, "dateTimePicker2").Value = returned;
+            return form;
         }
 
         /// <summary>Runs action, which blocks on a form it opens (Application.Run or a MessageBox),
@@ -58,6 +89,12 @@ namespace WindowsFormsApp3.Tests
             action();
             timer.Dispose();
             return opened;
+        }
+
+        static string MessageOf(Action action)
+        {
+            Form box = CloseFormOpenedBy(action);
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
         }
 
         static T Field<T>(Form form, string name)
@@ -112,6 +149,93 @@ namespace WindowsFormsApp3.Tests
                     Assert.False(current.Visible);
                     Dispose();
                 }
+        }
+
+        [Fact]
+        public void TakingACarBackReturnsItToAraçlarAndRecordsTheProfit()
+        {
+            Rent(500);
+            KiradanAraçAl form = TakeBack(Rented.AddDays(4));
+            Assert.Equal("34XYZ99\nplakalı araç seçildi", Field<Label>(form, "label1").Text);
+            Assert.Equal("600 TL", Field<Label>(form, "label3").Text);
+
+            Field<Button>(form, "button1").PerformClick();
+
+            Assert.Empty(Field<ListView>(form, "listView1").Items);
+            Assert.Empty(Sql("Select * From KiraBilgi"));
+            Assert.Equal(new object[] { "34XYZ99", 300, "Müsait" }, Sql("Select Plaka, Ücret, Durum From Araçlar").Single());
+            Assert.Equal(new object[] { "34XYZ99", "Ayşe Kaya", "1100" }, Sql("Select KiralananAraç, Kiralayan, Kar From Bilgi").Single());
+        }
+
+        [Fact]
+        public void AmountDueHasNoDeductionWithoutDepositAndNoDaysBeforeTheRentalDate()
+        {
+            Rent(0);
+            KiradanAraçAl form = TakeBack(Rented.AddDays(4));
+            Assert.Equal("1200 TL", Field<Label>(form, "label3").Text);
+
+            Field<DateTimePicker>(form, "dateTimePicker2").Value = Rented.AddDays(-2);
+            Assert.Equal("0 TL", Field<Label>(form, "label3").Text);
+        }
+
+        [Fact]
+        public void DateOrButtonBeforeACarIsChosenShowsItsMessageAndChangesNothing()
+        {
+            Rent(500);
+            KiradanAraçAl form = new KiradanAraçAl();
+            form.Show();
+
+            Assert.Equal("Lütfen önce aracı ve tarihi seçiniz", MessageOf(() => Field<Button>(form, "button1").PerformClick()));
+            Assert.Equal("Lütfen önce aracı seçiniz", MessageOf(() => Field<DateTimePicker>(form, "dateTimePicker2").Value = Rented));
+            Assert.Equal("Lütfen önce aracı ve tarihi seçiniz", MessageOf(() => Field<Button>(form, "button1").PerformClick()));
+            Assert.Single(Sql("Select * From KiraBilgi"));
+            Assert.Empty(Sql("Select * From Araçlar"));
+            Assert.Empty(Sql("Select * From Bilgi"));
+        }
+
+        [Fact]
+        public void CheckedBoxMailsTheInvoiceToTheRenter()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, new SmtpClient().Port);
+            listener.Start();
+            string received = null;
+            Thread server = new Thread(() => received = Converse(listener));
+            server.Start();
+            Rent(500);
+            KiradanAraçAl form = TakeBack(Rented.AddDays(4));
+            Field<CheckBox>(form, "checkBox1").Checked = true;
+
+            Field<Button>(form, "button1").PerformClick();
+
+            Assert.True(server.Join(10000));
+            listener.Stop();
+            Assert.Contains("RCPT TO:<ayse@example.com>", received);
+            string body = received.Substring(received.IndexOf("\n\n")).Replace("\n", string.Empty).TrimEnd('.');
+            Assert.Contains("600 TL", Encoding.UTF8.GetString(Convert.FromBase64String(body)));
+        }
+
+        /// <summary>Answers one SMTP client and returns every line it sent.</summary>
+        static string Converse(TcpListener listener)
+        {
+            StringBuilder lines = new StringBuilder();
+            using (TcpClient client = listener.AcceptTcpClient())
+            using (StreamReader reader = new StreamReader(client.GetStream()))
+            using (StreamWriter writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+            {
+                writer.WriteLine("220 localhost");
+                bool data = false;
+                for (string line; (line = reader.ReadLine()) != null && line != "QUIT"; )
+                {
+                    lines.AppendLine(line);
+                    if (data ? line == "." : line != "DATA")
+                        writer.WriteLine("250 OK");
+                    else if (!data)
+                        writer.WriteLine("354 Go on");
+                    data = data ? line != "." : line == "DATA";
+                }
+                writer.WriteLine("221 Bye");
+            }
+            return lines.ToString();
         }
     }
 }
