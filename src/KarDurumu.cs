@@ -19,24 +19,30 @@ namespace WindowsFormsApp3
             // Clearing first keeps a repeated load from adding the rows twice.
             listView1.Items.Clear();
             baglan.Open();
-            SqlCommand selectcommand = new SqlCommand("Select *from Bilgi", baglan);
-            SqlDataReader read = selectcommand.ExecuteReader();
-            while (read.Read())
+            try
             {
+                SqlCommand selectcommand = new SqlCommand("Select *from Bilgi", baglan);
+                SqlDataReader read = selectcommand.ExecuteReader();
+                while (read.Read())
+                {
 
-                // Text plus four SubItems must stay in the same order as the five columns in the
-                // designer: vehicle, renter, rental date, return date, profit.
-                ListViewItem x = new ListViewItem();
-                // Replace removes every space, including inner ones, not just the ends; the renter
-                // column alone keeps its spaces.
-                x.Text = read["KiralananAraç"].ToString().Replace(" ", string.Empty);
-                x.SubItems.Add(read["Kiralayan"].ToString());
-                x.SubItems.Add(read["KiralananTarih"].ToString().Replace(" ", string.Empty));
-                x.SubItems.Add(read["TeslimTarih"].ToString().Replace(" ", string.Empty));
-                x.SubItems.Add(read["Kar"].ToString().Replace(" ", string.Empty));
-                listView1.Items.Add(x);
+                    // Text plus four SubItems must stay in the same order as the five columns in the
+                    // designer: vehicle, renter, rental date, return date, profit.
+                    ListViewItem x = new ListViewItem();
+                    // Replace removes every space, including inner ones, not just the ends; the renter
+                    // column alone keeps its spaces.
+                    x.Text = read["KiralananAraç"].ToString().Replace(" ", string.Empty);
+                    x.SubItems.Add(read["Kiralayan"].ToString());
+                    x.SubItems.Add(read["KiralananTarih"].ToString().Replace(" ", string.Empty));
+                    x.SubItems.Add(read["TeslimTarih"].ToString().Replace(" ", string.Empty));
+                    x.SubItems.Add(read["Kar"].ToString().Replace(" ", string.Empty));
+                    listView1.Items.Add(x);
+                }
             }
-            baglan.Close();
+            finally
+            {
+                baglan.Close();
+            }
 
         }
         private void MüşteriİşlemleriToolStripMenuItem_Click(object sender, EventArgs e)

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Net.Mail;
 using System.Security.Cryptography;
+using System.Transactions;
 namespace WindowsFormsApp3
 {
     public partial class KiradanAraçAl : Form
@@ -27,39 +28,45 @@ namespace WindowsFormsApp3
         {
             listView1.Items.Clear();
             baglan.Open();
-            SqlCommand komut = new SqlCommand("Select *from KiraBilgi", baglan);
-            SqlDataReader datareader = komut.ExecuteReader();
-
-
-            while (datareader.Read())
+            try
             {
-
-                ListViewItem satıraddlist = new ListViewItem();
-                // Spaces are stripped from every column, so multi-word values such as names lose
-                // their spaces, and later code relies on dates having no spaces.
-                satıraddlist.Text = datareader["Plaka"].ToString().Replace(" ", string.Empty);
-                satıraddlist.SubItems.Add(datareader["Marka"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["Model"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["Yıl"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["Ücret"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["ŞasiNo"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["Fiyatı"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["Yakıtı"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["Km"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["Durum"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["Kiralayanİsim"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["KiralayanSoyisim"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["Peşinat"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["TeslimTarih"].ToString().Replace(" ", string.Empty));
-                satıraddlist.SubItems.Add(datareader["KiralayanMail"].ToString().Replace(" ", string.Empty));
+                SqlCommand komut = new SqlCommand("Select *from KiraBilgi", baglan);
+                SqlDataReader datareader = komut.ExecuteReader();
 
 
+                while (datareader.Read())
+                {
 
-                listView1.Items.Add(satıraddlist);
+                    ListViewItem satıraddlist = new ListViewItem();
+                    // Spaces are stripped from every column, so multi-word values such as names lose
+                    // their spaces, and later code relies on dates having no spaces.
+                    satıraddlist.Text = datareader["Plaka"].ToString().Replace(" ", string.Empty);
+                    satıraddlist.SubItems.Add(datareader["Marka"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["Model"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["Yıl"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["Ücret"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["ŞasiNo"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["Fiyatı"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["Yakıtı"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["Km"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["Durum"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["Kiralayanİsim"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["KiralayanSoyisim"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["Peşinat"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["TeslimTarih"].ToString().Replace(" ", string.Empty));
+                    satıraddlist.SubItems.Add(datareader["KiralayanMail"].ToString().Replace(" ", string.Empty));
 
 
+
+                    listView1.Items.Add(satıraddlist);
+
+
+                }
             }
-            baglan.Close();
+            finally
+            {
+                baglan.Close();
+            }
         }
         private void MüşteriİşlemleriToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -154,6 +161,10 @@ namespace WindowsFormsApp3
             }
             else
                 ücret1 = ucretdb * gün1;
+            // The profit and the return date are taken here too, so a record never keeps the
+            // figures of a car chosen before this one or lacks them when the date came first.
+            kar = (fiyat + ücret1).ToString();
+            tarih = dateTimePicker2.Text.Replace(" ", string.Empty).Substring(0, 10);
 
 
             label1.Visible = true;
@@ -207,6 +218,12 @@ namespace WindowsFormsApp3
 
         }
 
+        private void ListView1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // A car stays chosen only while its double-clicked row is the selected one.
+            label1.Visible = false;
+        }
+
         private void Label1_Click(object sender, EventArgs e)
         {
 
@@ -221,7 +238,7 @@ namespace WindowsFormsApp3
         {
             // label1 becomes visible only after a double-click picks a row, and label3 only after
             // the date has changed, so both a car and a date must be chosen before any record is
-            // changed.
+            // changed. Selecting another row hides label1 again.
             if (label1.Visible == true && label3.Visible == true)
             {
                 // Every field is read from the selected row before the deletes, because veriGöster
@@ -239,57 +256,70 @@ namespace WindowsFormsApp3
                 string Kiralayanİsim = listView1.SelectedItems[0].SubItems[10].Text.Replace(" ", string.Empty);
                 string KiralayanSoyisim = listView1.SelectedItems[0].SubItems[11].Text.Replace(" ", string.Empty);
                 string peşinat = listView1.SelectedItems[0].SubItems[12].Text.Replace(" ", string.Empty);
-                string teslimTarih = listView1.SelectedItems[0].SubItems[13].Text.Replace(" ", string.Empty);
+                string teslimTarih = listView1.SelectedItems[0].SubItems[13].Text.Replace(" ", string.Empty).Replace("00:00:00", string.Empty);
                 string kiralayanMail = listView1.SelectedItems[0].SubItems[14].Text.Replace(" ", string.Empty);
 
-                baglan.Open();
-                // The car's row in Araçlar is deleted and later inserted again with Durum set to
-                // 'Müsait', which returns the car to the available fleet with the same details.
-                SqlCommand komut = new SqlCommand("Delete From Araçlar where Plaka =(@id)", baglan);
-                // id is the plate taken from column 0 on double-click; it is unset until a row has
-                // been double-clicked.
-                komut.Parameters.AddWithValue("@id", id ?? string.Empty);
-                komut.ExecuteNonQuery();
-                baglan.Close();
-                baglan.Open();
-                SqlCommand cmd = new SqlCommand("Delete From KiraBilgi where Plaka =(@id)", baglan);
-                cmd.Parameters.AddWithValue("@id", id ?? string.Empty);
-                cmd.ExecuteNonQuery();
-                baglan.Close();
-                // Refreshes the list so the returned car no longer appears among current rentals.
-                veriGöster();
+                // All four changes are kept or undone together.
+                using (TransactionScope kiradanAl = new TransactionScope())
+                {
+                    try
+                    {
+                        baglan.Open();
+                        // The car's row in Araçlar is deleted and later inserted again with Durum set to
+                        // 'Müsait', which returns the car to the available fleet with the same details.
+                        SqlCommand komut = new SqlCommand("Delete From Araçlar where Plaka =(@id)", baglan);
+                        // id is the plate taken from column 0 on double-click; it is unset until a row has
+                        // been double-clicked.
+                        komut.Parameters.AddWithValue("@id", id ?? string.Empty);
+                        komut.ExecuteNonQuery();
+                        baglan.Close();
+                        baglan.Open();
+                        SqlCommand cmd = new SqlCommand("Delete From KiraBilgi where Plaka =(@id)", baglan);
+                        cmd.Parameters.AddWithValue("@id", id ?? string.Empty);
+                        cmd.ExecuteNonQuery();
+                        baglan.Close();
+                        // Refreshes the list so the returned car no longer appears among current rentals.
+                        veriGöster();
+                        label1.Visible = false;
 
-                baglan.Open();
-                SqlCommand cmds = new SqlCommand("Insert Into Araçlar (Plaka,Marka,Model,Yıl,Ücret,ŞasiNo,Fiyatı,Yakıtı,Km,Durum) Values (@plaka ,@marka ,@model ,@yil ,@ucret ,@sasino ,@fiyat ,@yakit ,@km ,'Müsait')", baglan);
-                cmds.Parameters.AddWithValue("@plaka", plaka);
-                cmds.Parameters.AddWithValue("@marka", marka);
-                cmds.Parameters.AddWithValue("@model", model);
-                cmds.Parameters.AddWithValue("@yil", yıl);
-                cmds.Parameters.AddWithValue("@ucret", ücret);
-                cmds.Parameters.AddWithValue("@sasino", şasino);
-                cmds.Parameters.AddWithValue("@fiyat", fiyat);
-                cmds.Parameters.AddWithValue("@yakit", yakıt);
-                cmds.Parameters.AddWithValue("@km", Km);
-                cmds.ExecuteNonQuery();
-                baglan.Close();
-                baglan.Open();
-                SqlCommand cmdz = new SqlCommand("Insert Into Bilgi (KiralananAraç,Kiralayan,KiralananTarih,TeslimTarih,Kar) Values (@arac ,@kiralayan ,@kiralananTarih ,@teslimTarih ,@kar)", baglan);
-                cmdz.Parameters.AddWithValue("@arac", plaka);
-                cmdz.Parameters.AddWithValue("@kiralayan", Kiralayanİsim + " " + KiralayanSoyisim);
-                // The date stored on the rental row (column 13) is recorded as the rental date,
-                // and the picked date as the return date.
-                cmdz.Parameters.AddWithValue("@kiralananTarih", teslimTarih);
-                cmdz.Parameters.AddWithValue("@teslimTarih", tarih ?? string.Empty);
-                cmdz.Parameters.AddWithValue("@kar", kar ?? string.Empty);
-                cmdz.ExecuteNonQuery();
-                baglan.Close();
+                        baglan.Open();
+                        SqlCommand cmds = new SqlCommand("Insert Into Araçlar (Plaka,Marka,Model,Yıl,Ücret,ŞasiNo,Fiyatı,Yakıtı,Km,Durum) Values (@plaka ,@marka ,@model ,@yil ,@ucret ,@sasino ,@fiyat ,@yakit ,@km ,'Müsait')", baglan);
+                        cmds.Parameters.AddWithValue("@plaka", plaka);
+                        cmds.Parameters.AddWithValue("@marka", marka);
+                        cmds.Parameters.AddWithValue("@model", model);
+                        cmds.Parameters.AddWithValue("@yil", yıl);
+                        cmds.Parameters.AddWithValue("@ucret", ücret);
+                        cmds.Parameters.AddWithValue("@sasino", şasino);
+                        cmds.Parameters.AddWithValue("@fiyat", fiyat);
+                        cmds.Parameters.AddWithValue("@yakit", yakıt);
+                        cmds.Parameters.AddWithValue("@km", Km);
+                        cmds.ExecuteNonQuery();
+                        baglan.Close();
+                        baglan.Open();
+                        SqlCommand cmdz = new SqlCommand("Insert Into Bilgi (KiralananAraç,Kiralayan,KiralananTarih,TeslimTarih,Kar) Values (@arac ,@kiralayan ,@kiralananTarih ,@teslimTarih ,@kar)", baglan);
+                        cmdz.Parameters.AddWithValue("@arac", plaka);
+                        cmdz.Parameters.AddWithValue("@kiralayan", Kiralayanİsim + " " + KiralayanSoyisim);
+                        // The date stored on the rental row (column 13) is recorded as the rental date,
+                        // and the picked date as the return date.
+                        cmdz.Parameters.AddWithValue("@kiralananTarih", teslimTarih);
+                        cmdz.Parameters.AddWithValue("@teslimTarih", tarih ?? string.Empty);
+                        cmdz.Parameters.AddWithValue("@kar", kar ?? string.Empty);
+                        cmdz.ExecuteNonQuery();
+                        baglan.Close();
+                    }
+                    finally
+                    {
+                        baglan.Close();
+                    }
+                    kiradanAl.Complete();
+                }
                 if (checkBox1.Checked)
                 {
                     // The sender, host and port come from the mailSettings of App.config.
                     MailMessage fatura = new MailMessage();
                     fatura.To.Add(kiralayanMail);
                     fatura.Subject = "Fatura";
-                    fatura.Body = plaka + " plakalı araç\nKiralayan: " + Kiralayanİsim + " " + KiralayanSoyisim + "\nKiralanan Tarih: " + teslimTarih.Replace("00:00:00", string.Empty) + "\nTeslim Tarihi: " + dateTimePicker2.Value.ToShortDateString() + "\nÖdenecek Tutar: " + ücret1.ToString() + " TL";
+                    fatura.Body = plaka + " plakalı araç\nKiralayan: " + Kiralayanİsim + " " + KiralayanSoyisim + "\nKiralanan Tarih: " + teslimTarih + "\nTeslim Tarihi: " + dateTimePicker2.Value.ToShortDateString() + "\nÖdenecek Tutar: " + ücret1.ToString() + " TL";
                     using (SmtpClient smtp = new SmtpClient())
                         smtp.Send(fatura);
                 }

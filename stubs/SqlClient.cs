@@ -2,9 +2,12 @@
 // can be had. It holds only what the forms call and hands their SQL on to SQLite through
 // Mono.Data.Sqlite. The database is the file named by the connection string's Initial Catalog plus
 // ".db" beside the program (Data Source is not used); a missing file is created from the schema
-// that ships with the program, the Initial Catalog plus ".sql".
+// that ships with the program, the Initial Catalog plus ".sql". Inside a TransactionScope the
+// SQLite connection, enlisted in the scope's transaction, stays open until the scope ends, as SQL
+// Server's pool hands the same enlisted connection back to each Open.
 using System.Data.Common;
 using System.IO;
+using System.Transactions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.SqlClient
@@ -13,6 +16,7 @@ namespace System.Data.SqlClient
     {
         internal readonly SqliteConnection sqlite;
         readonly string file, schema;
+        bool open;
 
         public SqlConnection(string connectionString)
         {
@@ -25,15 +29,24 @@ namespace System.Data.SqlClient
 
         public void Open()
         {
+            if (open)
+                throw new InvalidOperationException("The connection is already open.");
+            open = true;
+            if (sqlite.State == ConnectionState.Open)
+                return;
             bool created = !File.Exists(file);
             sqlite.Open();
             if (created)
                 new SqliteCommand(File.ReadAllText(schema), sqlite).ExecuteNonQuery();
+            if (Transaction.Current != null)
+                Transaction.Current.TransactionCompleted += delegate { if (!open) sqlite.Close(); };
         }
 
         public void Close()
         {
-            sqlite.Close();
+            open = false;
+            if (Transaction.Current == null)
+                sqlite.Close();
         }
     }
 

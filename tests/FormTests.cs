@@ -56,9 +56,9 @@ namespace WindowsFormsApp3.Tests
             }
         }
 
-        static void Rent(double deposit)
+        static void Rent(double deposit, string plate = "34XYZ99")
         {
-            Sql("Insert Into KiraBilgi Values ('34XYZ99', 'Fiat', 'Egea', '2020', 300, 'SN1', '500000', 'Benzin', '1000', 'Kirada', 'Ayşe', 'Kaya', @p0, @p1, 'ayse@example.com')", deposit, Rented);
+            Sql("Insert Into KiraBilgi Values (@p2, 'Fiat', 'Egea', '2020', 300, 'SN1', '500000', 'Benzin', '1000', 'Kirada', 'Ayşe', 'Kaya', @p0, @p1, 'ayse@example.com')", deposit, Rented, plate);
         }
 
         /// <summary>Shows KiradanAraçAl, double-clicks its first row and picks the return date.</summary>
@@ -66,11 +66,23 @@ namespace WindowsFormsApp3.Tests
         {
             KiradanAraçAl form = new KiradanAraçAl();
             form.Show();
-            ListView list = Field<ListView>(form, "listView1");
-            list.Items[0].Selected = true;
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+            Choose(form, 0);
             Field<DateTimePicker>(form, "dateTimePicker2").Value = returned;
             return form;
+        }
+
+        /// <summary>Selects the row alone, as a single click does.</summary>
+        static ListView Select(KiradanAraçAl form, int row)
+        {
+            ListView list = Field<ListView>(form, "listView1");
+            list.SelectedItems.Clear();
+            list.Items[row].Selected = true;
+            return list;
+        }
+
+        static void Choose(KiradanAraçAl form, int row)
+        {
+            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Select(form, row), new object[] { EventArgs.Empty });
         }
 
         /// <summary>Runs action, which blocks on a form it opens (Application.Run or a MessageBox),
@@ -164,7 +176,45 @@ namespace WindowsFormsApp3.Tests
             Assert.Empty(Field<ListView>(form, "listView1").Items);
             Assert.Empty(Sql("Select * From KiraBilgi"));
             Assert.Equal(new object[] { "34XYZ99", 300, "Müsait" }, Sql("Select Plaka, Ücret, Durum From Araçlar").Single());
-            Assert.Equal(new object[] { "34XYZ99", "Ayşe Kaya", "1100" }, Sql("Select KiralananAraç, Kiralayan, Kar From Bilgi").Single());
+            Assert.Equal(new object[] { "34XYZ99", "Ayşe Kaya", "1.03.2025", "1100" }, Sql("Select KiralananAraç, Kiralayan, KiralananTarih, Kar From Bilgi").Single());
+            Assert.Equal("Lütfen önce aracı seçiniz", MessageOf(() => Field<DateTimePicker>(form, "dateTimePicker2").Value = Rented));
+            Assert.Equal("Lütfen önce aracı ve tarihi seçiniz", MessageOf(() => Field<Button>(form, "button1").PerformClick()));
+        }
+
+        [Fact]
+        public void TheButtonTakesBackOnlyTheCarDoubleClickedLastWithItsOwnProfit()
+        {
+            Rent(500);
+            Rent(0, "34ABC12");
+            KiradanAraçAl form = TakeBack(Rented.AddDays(4));
+            Select(form, 1);
+            Assert.Equal("Lütfen önce aracı ve tarihi seçiniz", MessageOf(() => Field<Button>(form, "button1").PerformClick()));
+            Assert.Equal(2, Sql("Select * From KiraBilgi").Count);
+
+            Choose(form, 1);
+            Field<Button>(form, "button1").PerformClick();
+
+            Assert.Equal(new object[] { "34XYZ99" }, Sql("Select Plaka From KiraBilgi").Single());
+            Assert.Equal(new object[] { "34ABC12", "1200" }, Sql("Select KiralananAraç, Kar From Bilgi").Single());
+        }
+
+        [Fact]
+        public void AFailedReturnUndoesItsChangesAndLeavesTheFormWorking()
+        {
+            Rent(500);
+            KiradanAraçAl form = TakeBack(Rented.AddDays(4));
+            Sql("Alter Table Araçlar Rename To Eski");
+            Assert.ThrowsAny<Exception>(() => Field<Button>(form, "button1").PerformClick());
+            Sql("Alter Table Eski Rename To Araçlar");
+            Field<Button>(form, "button1").PerformClick();
+            Assert.Empty(Sql("Select * From KiraBilgi"));
+
+            Rent(500);
+            form = TakeBack(Rented.AddDays(4));
+            Sql("Drop Table Bilgi");
+            Assert.ThrowsAny<Exception>(() => Field<Button>(form, "button1").PerformClick());
+            Assert.Single(Sql("Select * From KiraBilgi"));
+            Assert.Single(Sql("Select * From Araçlar"));
         }
 
         [Fact]
@@ -179,18 +229,24 @@ namespace WindowsFormsApp3.Tests
         }
 
         [Fact]
-        public void DateOrButtonBeforeACarIsChosenShowsItsMessageAndChangesNothing()
+        public void DateOrButtonBeforeACarIsChosenShowsItsMessageAndTheDateCountsOnceItIs()
         {
             Rent(500);
             KiradanAraçAl form = new KiradanAraçAl();
             form.Show();
 
             Assert.Equal("Lütfen önce aracı ve tarihi seçiniz", MessageOf(() => Field<Button>(form, "button1").PerformClick()));
-            Assert.Equal("Lütfen önce aracı seçiniz", MessageOf(() => Field<DateTimePicker>(form, "dateTimePicker2").Value = Rented));
+            Assert.Equal("Lütfen önce aracı seçiniz", MessageOf(() => Field<DateTimePicker>(form, "dateTimePicker2").Value = Rented.AddDays(4)));
             Assert.Equal("Lütfen önce aracı ve tarihi seçiniz", MessageOf(() => Field<Button>(form, "button1").PerformClick()));
             Assert.Single(Sql("Select * From KiraBilgi"));
             Assert.Empty(Sql("Select * From Araçlar"));
             Assert.Empty(Sql("Select * From Bilgi"));
+
+            Choose(form, 0);
+            Field<Button>(form, "button1").PerformClick();
+            object[] row = Sql("Select TeslimTarih, Kar From Bilgi").Single();
+            Assert.NotEqual("", row[0]);
+            Assert.Equal("1100", row[1]);
         }
 
         [Fact]
