@@ -27,6 +27,8 @@ namespace WindowsFormsApp3
         void veriGöster()
         {
             listView1.Items.Clear();
+            // Clearing drops the selected row without a SelectedIndexChanged, so no car stays chosen.
+            label1.Visible = false;
             baglan.Open();
             try
             {
@@ -280,7 +282,6 @@ namespace WindowsFormsApp3
                         baglan.Close();
                         // Refreshes the list so the returned car no longer appears among current rentals.
                         veriGöster();
-                        label1.Visible = false;
 
                         baglan.Open();
                         SqlCommand cmds = new SqlCommand("Insert Into Araçlar (Plaka,Marka,Model,Yıl,Ücret,ŞasiNo,Fiyatı,Yakıtı,Km,Durum) Values (@plaka ,@marka ,@model ,@yil ,@ucret ,@sasino ,@fiyat ,@yakit ,@km ,'Müsait')", baglan);
