@@ -35,7 +35,7 @@ namespace WindowsFormsApp3
             this.pINKoduDeğiştirToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.listView1 = new System.Windows.Forms.ListView();
             this.KiralananAraç = new System.Windows.Forms.ColumnHeader();
-            this.Kiralayn = new System.Windows.Forms.ColumnHeader();
+            this.Kiralayan = new System.Windows.Forms.ColumnHeader();
             this.KiralananTarih = new System.Windows.Forms.ColumnHeader();
             this.TeslimTarih = new System.Windows.Forms.ColumnHeader();
             this.Kar = new System.Windows.Forms.ColumnHeader();
@@ -251,7 +251,7 @@ namespace WindowsFormsApp3
             // 
             this.listView1.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.KiralananAraç,
-            this.Kiralayn,
+            this.Kiralayan,
             this.KiralananTarih,
             this.TeslimTarih,
             this.Kar});
@@ -267,10 +267,10 @@ namespace WindowsFormsApp3
             this.KiralananAraç.Text = "KiralananAraç";
             this.KiralananAraç.Width = 81;
             // 
-            // Kiralayn
+            // Kiralayan
             // 
-            this.Kiralayn.Text = "Kiralayan";
-            this.Kiralayn.Width = 62;
+            this.Kiralayan.Text = "Kiralayan";
+            this.Kiralayan.Width = 62;
             // 
             // KiralananTarih
             // 
@@ -337,7 +337,7 @@ namespace WindowsFormsApp3
         private System.Windows.Forms.ToolStripMenuItem pINKoduDeğiştirToolStripMenuItem;
         private System.Windows.Forms.ListView listView1;
         private System.Windows.Forms.ColumnHeader KiralananAraç;
-        private System.Windows.Forms.ColumnHeader Kiralayn;
+        private System.Windows.Forms.ColumnHeader Kiralayan;
         private System.Windows.Forms.ColumnHeader KiralananTarih;
         private System.Windows.Forms.ColumnHeader TeslimTarih;
         private System.Windows.Forms.ColumnHeader Kar;
