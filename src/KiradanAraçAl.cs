@@ -138,7 +138,7 @@ namespace WindowsFormsApp3
             // The time part is removed because the reader's ToString keeps a midnight time on the
             // date. Spaces were already stripped when the list was filled, so the date and time
             // run together without the removal.
-            DateTime dt1 = Convert.ToDateTime(listView1.SelectedItems[0].SubItems[13].Text.ToString().Replace(" ", string.Empty).Replace("00:00:00", string.Empty));
+            DateTime dt1 = Convert.ToDateTime(listView1.SelectedItems[0].SubItems[13].Text.Replace(" ", string.Empty).Replace("00:00:00", string.Empty));
             DateTime dt = Convert.ToDateTime(dateTimePicker2.Text);
             int gün1 = 0;
             // A return date before the rental date leaves the day count at 0, so the amount due
@@ -146,7 +146,7 @@ namespace WindowsFormsApp3
             // adds nothing.
             if (dt >= dt1)
             {
-                gün1 = Convert.ToInt32((dt.Subtract(dt1).Days).ToString());
+                gün1 = dt.Subtract(dt1).Days;
 
             }
             // Column 4 holds the daily fee and must parse as a whole number; column 12 holds the
@@ -183,7 +183,7 @@ namespace WindowsFormsApp3
             if (label1.Visible == true)
             {
 
-                DateTime dt1 = Convert.ToDateTime(listView1.SelectedItems[0].SubItems[13].Text.ToString().Replace(" ", string.Empty).Replace("00:00:00", string.Empty));
+                DateTime dt1 = Convert.ToDateTime(listView1.SelectedItems[0].SubItems[13].Text.Replace(" ", string.Empty).Replace("00:00:00", string.Empty));
                 DateTime dt = Convert.ToDateTime(dateTimePicker2.Text);
                 // Keeps the first 10 characters of the picker text with its spaces removed; this
                 // string, not dt, becomes the return date saved in Bilgi.
@@ -192,7 +192,7 @@ namespace WindowsFormsApp3
                 gün = 0;
                 if (dt >= dt1)
                 {
-                    gün = Convert.ToInt32((dt.Subtract(dt1).Days).ToString());
+                    gün = dt.Subtract(dt1).Days;
 
                 }
                 int ucretdb = Convert.ToInt32(listView1.SelectedItems[0].SubItems[4].Text);
@@ -201,7 +201,7 @@ namespace WindowsFormsApp3
                 {
                     // Same formula as the double-click handler; both must change together or the
                     // label shows a different amount from the one the profit is built from.
-                    ücret1 = (ucretdb * gün) - ((fiyat * 1.2));
+                    ücret1 = (ucretdb * gün) - (fiyat * 1.2);
                 }
                 else
                     ücret1 = ucretdb * gün;
