@@ -108,8 +108,8 @@ namespace WindowsFormsApp3
 
         private void KarDurumuToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            KarDurumu kar = new KarDurumu();
-            kar.Show();
+            KarDurumu karDurumu = new KarDurumu();
+            karDurumu.Show();
             this.Hide();
         }
 
